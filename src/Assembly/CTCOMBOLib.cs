@@ -163,74 +163,102 @@ namespace CTCOMBOLib {
     void AboutBox();
   }
 
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
+  public interface _DctComboEvents_Event {
+    
+    event _DctComboEvents_ClickEventHandler Click;
+    
+    event _DctComboEvents_DblClickEventHandler DblClick;
+    
+    event _DctComboEvents_KeyDownEventHandler KeyDown;
+    
+    event _DctComboEvents_KeyPressEventHandler KeyPress;
+    
+    event _DctComboEvents_KeyUpEventHandler KeyUp;
+    
+    event _DctComboEvents_MouseDownEventHandler MouseDown;
+    
+    event _DctComboEvents_MouseMoveEventHandler MouseMove;
+    
+    event _DctComboEvents_MouseUpEventHandler MouseUp;
+    
+    event _DctComboEvents_ReadyStateChangeEventHandler ReadyStateChange;
+    
+    event _DctComboEvents_CtrlErrorEventHandler CtrlError;
+    
+    event _DctComboEvents_ChangeEventHandler Change;
+    
+    event _DctComboEvents_SelectEventHandler Select;
+    
+    event _DctComboEvents_ItemAddedEventHandler ItemAdded;
+    
+    event _DctComboEvents_ScrollEventHandler Scroll;
+    
+    event _DctComboEvents_MouseOnEventHandler MouseOn;
+    
+    event _DctComboEvents_FirstDrawEventHandler FirstDraw;
+  }
+
+  [
+    System.Runtime.InteropServices.ComImport, 
+    System.Runtime.InteropServices.GuidAttribute("A8003B64-C093-11D4-A85D-0080C8DFC881"), 
+    System.Runtime.InteropServices.CoClassAttribute(typeof(ctComboClass))
+  ]
+  public interface ctCombo : _DctCombo, _DctComboEvents_Event {
+  }
+
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_ClickEventHandler();
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_DblClickEventHandler();
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_KeyDownEventHandler(ref System.Int16 KeyCode, System.Int16 Shift);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_KeyPressEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)] ref System.Int16 KeyAscii);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_KeyUpEventHandler(ref System.Int16 KeyCode, System.Int16 Shift);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_MouseDownEventHandler(System.Int16 Button, System.Int16 Shift, 
                                                              [System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] System.Int32 x, 
                                                              [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] System.Int32 y);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_MouseMoveEventHandler(System.Int16 Button, System.Int16 Shift, 
                                                              [System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] System.Int32 x, 
                                                              [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] System.Int32 y);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_MouseUpEventHandler(System.Int16 Button, System.Int16 Shift, 
                                                            [System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] System.Int32 x, 
                                                            [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] System.Int32 y);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_ReadyStateChangeEventHandler();
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_CtrlErrorEventHandler(System.Int16 nError, System.Int16 nIndex);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_ChangeEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)] System.Int16 nListIndex);
   
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_SelectEventHandler();
 
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_ItemAddedEventHandler();
 
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_ScrollEventHandler();
 
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_MouseOnEventHandler();
 
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16)), 
-   System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComVisible(false)]
   public delegate void _DctComboEvents_FirstDrawEventHandler();
 
   [ComImport, 
@@ -328,6 +356,39 @@ namespace CTCOMBOLib {
 
     [System.Runtime.InteropServices.DispIdAttribute(-552)]
     public virtual extern void AboutBox();
+
+    // _DctComboEvents_Event
+    public virtual extern event _DctComboEvents_ClickEventHandler Click;
+    
+    public virtual extern event _DctComboEvents_DblClickEventHandler DblClick;
+    
+    public virtual extern event _DctComboEvents_KeyDownEventHandler KeyDown;
+    
+    public virtual extern event _DctComboEvents_KeyPressEventHandler KeyPress;
+    
+    public virtual extern event _DctComboEvents_KeyUpEventHandler KeyUp;
+    
+    public virtual extern event _DctComboEvents_MouseDownEventHandler MouseDown;
+    
+    public virtual extern event _DctComboEvents_MouseMoveEventHandler MouseMove;
+    
+    public virtual extern event _DctComboEvents_MouseUpEventHandler MouseUp;
+    
+    public virtual extern event _DctComboEvents_ReadyStateChangeEventHandler ReadyStateChange;
+    
+    public virtual extern event _DctComboEvents_CtrlErrorEventHandler CtrlError;
+    
+    public virtual extern event _DctComboEvents_ChangeEventHandler Change;
+    
+    public virtual extern event _DctComboEvents_SelectEventHandler Select;
+    
+    public virtual extern event _DctComboEvents_ItemAddedEventHandler ItemAdded;
+    
+    public virtual extern event _DctComboEvents_ScrollEventHandler Scroll;
+    
+    public virtual extern event _DctComboEvents_MouseOnEventHandler MouseOn;
+    
+    public virtual extern event _DctComboEvents_FirstDrawEventHandler FirstDraw;
   }
 
   public enum enumDisplay {
