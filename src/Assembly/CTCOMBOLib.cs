@@ -163,7 +163,8 @@ namespace CTCOMBOLib {
     void AboutBox();
   }
 
-  [System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.ComEventInterface(typeof(_DctComboEvents), typeof(_DctComboEvents_EventProvider)), 
+   System.Runtime.InteropServices.ComVisible(false)]
   public interface _DctComboEvents_Event {
     
     event _DctComboEvents_ClickEventHandler Click;
