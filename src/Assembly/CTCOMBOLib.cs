@@ -5,9 +5,9 @@ namespace CTCOMBOLib {
 
   [
     System.Runtime.InteropServices.ComImport, 
-    System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4096)), 
+    System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), 
     System.Runtime.InteropServices.GuidAttribute("A8003B65-C093-11D4-A85D-0080C8DFC881"), 
-    System.Runtime.InteropServices.InterfaceTypeAttribute((short)(2))
+    System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)
   ]
   public interface _DctComboEvents {
     
@@ -68,9 +68,9 @@ namespace CTCOMBOLib {
   
   [
     System.Runtime.InteropServices.ComImport, 
-    System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4112)), 
+    System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), 
     System.Runtime.InteropServices.GuidAttribute("A8003B64-C093-11D4-A85D-0080C8DFC881"), 
-    System.Runtime.InteropServices.InterfaceTypeAttribute((short)(2))
+    System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)
   ]
   public interface _DctCombo {
     
