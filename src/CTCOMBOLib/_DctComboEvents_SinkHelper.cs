@@ -71,11 +71,11 @@ namespace CTCOMBOLib
             }
         }
 
-        public void CtrlError(short errorNumber, short errorCode)
+        public void CtrlError(short errorNumber, short index)
         {
             if (m_CtrlErrorDelegate != null)
             {
-                m_CtrlErrorDelegate(errorNumber, errorCode);
+                m_CtrlErrorDelegate(errorNumber, index);
             }
         }
 
